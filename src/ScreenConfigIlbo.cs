@@ -4,10 +4,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Xml;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.State;
-using Plf.Norvano.WebCallout.Interface;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.State;
+using Plf.Ramco.WebCallout.Interface;
 namespace ModConfig
 {
 #region class ScreenConfigIlbo
@@ -30,7 +30,7 @@ namespace ModConfig
 		/// </summary>
 		/// <param name="sControlID">sControlID</param>
 		/// <returns>IControl</returns>
-		public Norvano.VW.RT.Web.Controls.IControl GetControl(string sControlID)
+		public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
 		{
 			// The try body is where custom code goes. Any exception it raises is posted under
 			// ILBO0004 with the control ID, then rethrown.
@@ -139,7 +139,7 @@ namespace ModConfig
 		/// </summary>
 		/// <param name="sVariable">sVariable</param>
 		/// <returns>IGlobalVariable</returns>
-		public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
+		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
 		{
 			try
 			{
@@ -1003,7 +1003,7 @@ namespace ModConfig
         /// <param name="sControlID">sControlID</param>
         /// <returns>IControl</returns>
         [Obsolete("This method is no more in use.")]
-		public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string, Object> htContextItems, ref string sControlID)
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string, Object> htContextItems, ref string sControlID)
 		{
 			// sControlID is passed by ref, so custom code could change the ID seen after this
 			// hook. A null return supplies no control.
@@ -1024,7 +1024,7 @@ namespace ModConfig
         /// <param name="htContextItems">Method level Context Collection</param>
         /// <param name="sControlID">sControlID</param>
         /// <returns>IControl</returns>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems, ref String sControlID)
+        public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems, ref String sControlID)
         {
             // The Hashtable twin types the parameter as String, which is the same type as string,
             // and returns null in the same way.
@@ -1050,7 +1050,7 @@ namespace ModConfig
         /// <param name="sControlID">sControlID</param>
         /// <returns>IControl</returns>
         [Obsolete("This method is no more in use.")]
-		public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, Object> htContextItems, ref string sControlID)
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, Object> htContextItems, ref string sControlID)
 		{
 			// A null result adds no control after the lookup.
 			try
@@ -1070,7 +1070,7 @@ namespace ModConfig
         /// <param name="htContextItems">Method level Context Collection</param>
         /// <param name="sControlID">sControlID</param>
         /// <returns>IControl</returns>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems, ref String sControlID)
+        public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems, ref String sControlID)
         {
             // This Hashtable twin also returns null.
             try
@@ -1094,7 +1094,7 @@ namespace ModConfig
         /// <param name="sControlID">sControlID</param>
         /// <returns>IControl</returns>
         [Obsolete("This method is no more in use.")]
-		public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref string sControlID, ref Exception exx)
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref string sControlID, ref Exception exx)
 		{
 			// A null result supplies no replacement control after a failure.
 			try
@@ -1114,7 +1114,7 @@ namespace ModConfig
         /// <param name="htContextItems">Method level Context Collection</param>
         /// <param name="sControlID">sControlID</param>
         /// <returns>IControl</returns>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
+        public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
             // This Hashtable twin also returns null.
             try
@@ -1570,7 +1570,7 @@ namespace ModConfig
         /// <param name="htContextItems">Method level Context Collection</param>
         /// <returns>IGlobalVariable</returns>
         [Obsolete("This method is no more in use.")]
-		public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, Object> htContextItems)
+		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, Object> htContextItems)
 		{
 			// This ref overload of GetVariable sits beside the non-ref GetVariable above. Overload
 			// resolution picks this one only when the arguments are passed with ref.
@@ -1591,7 +1591,7 @@ namespace ModConfig
         /// <param name="sVariable">sVariable</param>
         /// <param name="htContextItems">Method level Context Collection</param>
         /// <returns>IGlobalVariable</returns>
-        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
+        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
             // This Hashtable twin also returns null.
             try
