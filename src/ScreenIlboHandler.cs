@@ -2624,9 +2624,7 @@ namespace ModConfig
                 // lands in the empty catch below, so no message is written.
                 ISessionManager ISM = (ISessionManager)HttpContext.Current.Session["SessionManager"]; //assign the Session Manager Object
 
-                // Assumes the session manager hands back an object usable as IMessage. A failed
-                // cast is absorbed by the catch like any other failure here.
-                IMessage IMsgLogObj = (IMessage)ISM.GetMessageObject();
+                IMessage IMsgLogObj = ISM.GetMessageObject();
 
                     // Entries are appended, so each failing hook in one request adds its own line
                     // rather than overwriting an earlier one.
