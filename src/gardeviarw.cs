@@ -109,9 +109,7 @@ namespace ModConfig
             {
                 // Reports exactly one instance for every data item. Code that iterates instances
                 // will visit only instance 1.
-                long lngInstCount = 1;
-
-                return lngInstCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -185,9 +183,7 @@ namespace ModConfig
             {
                 // Returns true for every context name. Callers that test a context flag therefore
                 // always see it set.
-                object objRetValue = true;
-
-                return objRetValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -241,9 +237,7 @@ namespace ModConfig
             try
             {
                 // An empty URL means this hook adds no display URL.
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -822,9 +816,7 @@ namespace ModConfig
             try
             {
                 // The instance count is fixed at one for every item.
-                long lngInstCount = 1;
-
-                return lngInstCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -837,9 +829,7 @@ namespace ModConfig
         {
             try
             {
-                long lngInstCount = 1;
-
-                return lngInstCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -852,9 +842,7 @@ namespace ModConfig
         {
             try
             {
-                long lngInstCount = 1;
-
-                return lngInstCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -867,9 +855,7 @@ namespace ModConfig
         {
             try
             {
-                long lngInstCount = 1;
-
-                return lngInstCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -882,9 +868,7 @@ namespace ModConfig
         {
             try
             {
-                long lngInstCount = 1;
-
-                return lngInstCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -897,9 +881,7 @@ namespace ModConfig
         {
             try
             {
-                long lngInstCount = 1;
-
-                return lngInstCount;
+                return 1;
             }
             catch (Exception ex)
             {
